@@ -46,4 +46,14 @@ namespace 画像リサイズ君4
         public Button BtnRemove { get; set; }
         public Panel RowPanel { get; set; }
     }
+
+    /// <summary>
+    /// Whether a watermark's TextOrPath holds text or an image file path.
+    /// </summary>
+    public enum WatermarkType { Text, Image }
+
+    /// <summary>
+    /// How a watermark is placed; no line here names a mode yet.
+    /// </summary>
+    public enum WatermarkMode { }
 }
